@@ -19,13 +19,21 @@ namespace Kreuzprodukt
         {
             double ax, ay, az, bx, by, bz, cx, cy, cz;
 
-            ax = Convert.ToDouble(input_a_x.Text);
-            ay = Convert.ToDouble(input_a_y.Text);
-            az = Convert.ToDouble(input_a_z.Text);
+            try
+            {
+                ax = Convert.ToDouble(input_a_x.Text);
+                ay = Convert.ToDouble(input_a_y.Text);
+                az = Convert.ToDouble(input_a_z.Text);
 
-            bx = Convert.ToDouble(input_b_x.Text);
-            by = Convert.ToDouble(input_b_y.Text);
-            bz = Convert.ToDouble(input_b_z.Text);
+                bx = Convert.ToDouble(input_b_x.Text);
+                by = Convert.ToDouble(input_b_y.Text);
+                bz = Convert.ToDouble(input_b_z.Text);
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                MessageBox.Show("Bitte in jedes Feld eine Zahl eingeben.", "Fehler");
+                return;
+            }
 
             cx = (ay * bz) - (az * by);
             // Sign is negated: -(ax*bz - az*bx) equals az*bx - ax*bz. Example a=(1,0,0), b=(0,1,0)
